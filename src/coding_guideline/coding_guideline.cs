@@ -1,9 +1,9 @@
 using System;
 
 internal class MyType {
-    internal static System.Random random_generator;
+    internal static Random random_generator;
     public static void Main() {
-        random_generator = new System.Random();
+        random_generator = new Random();
         ada_interpreter_pkg.adainit();
         numbers.value a = new numbers.value();
         numbers.value b = new numbers.value();
